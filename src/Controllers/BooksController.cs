@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using System.Web;
+using System.Web.Mvc;
+using MvcApplication2.Models;
+namespace MvcApplication2.Controllers
+{
+    public class BooksController : Controller
+    {
+        //
+        // GET: /Books/
+       IbookRepositary r;
+            public BooksController(IbookRepositary b)
+            {
+                r = b;
+            }
+           
+        public ActionResult search()
+        {
+            return View();
+        }
+
+        public JsonResult Search()
+        {
+            string name = Request["search"];
+            List<Book> search = r.searchu(name);
+            return Json(search, JsonRequestBehavior.AllowGet);
+        }
+
+        public ActionResult product1()
+        {
+            return View();
+        }
+
+
+        public ActionResult all_products()
+        {
+            return View();
+        }
+
+    }
+}

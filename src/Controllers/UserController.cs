@@ -1,0 +1,54 @@
+using System.Web;
+using System.Web.Mvc;
+using MvcApplication2.Models;
+namespace MvcApplication2.Controllers
+{
+    public class UserController : Controller
+    {
+        //
+        // GET: /User/
+         IuserRepositary rep;
+            public UserController(IuserRepositary u)
+            {
+                rep = u;
+            }
+
+            [HttpPost]
+            public ActionResult Edit(User u)
+            {
+                using (Database1Entities3 library = new Database1Entities3())
+                {
+                    User user = library.Users.Find(u.Name);
+                    if (user != null)
+                    {
+                        user.Pwd = u.Pwd;
+                        library.SaveChanges();
+                        return RedirectToAction("../Home/signin");
+                    }
+                    else
+                        return RedirectToAction("../Home/signup");
+                
+                }
+        }
+
+
+
+            public ActionResult valid(User u)
+            {
+                bool  k= rep.validu(u);
+                if (k == true)
+                {
+                    return RedirectToAction("../Home/hom");
+
+                }
+                else
+                {
+                    return RedirectToAction("../Home/signup");
+                }
+
+
+            }
+
+        
+    }
+}
