@@ -8,6 +8,8 @@ using Ninject;
 using Ninject.Activation;
 using Ninject.Web.Common;
 
+[assembly: PreApplicationStartMethod(typeof(MvcApplication2.App_Start.NinjectWebCommon), "Start")]
+
 namespace MvcApplication2.App_Start
 {
     public static class NinjectWebCommon 

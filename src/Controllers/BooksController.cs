@@ -19,6 +19,7 @@ namespace MvcApplication2.Controllers
             return View();
         }
 
+        [HttpPost]
         public JsonResult Search()
         {
             string name = Request["search"];

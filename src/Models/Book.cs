@@ -1,0 +1,7 @@
+namespace MvcApplication2.Models
+{
+    public class Book
+    {
+        public string Name { get; set; }
+    }
+}

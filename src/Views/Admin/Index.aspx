@@ -1,0 +1,4 @@
+<%@ Page %>
+<!DOCTYPE html>
+<title>Admin</title>
+<h1>Admin</h1>

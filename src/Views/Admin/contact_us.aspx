@@ -1,0 +1,4 @@
+<%@ Page %>
+<!DOCTYPE html>
+<title>Contact us</title>
+<h1>Contact us</h1>

@@ -1,0 +1,4 @@
+<%@ Page %>
+<!DOCTYPE html>
+<title>Events</title>
+<h1>Events</h1>

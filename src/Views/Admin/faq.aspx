@@ -1,0 +1,4 @@
+<%@ Page %>
+<!DOCTYPE html>
+<title>FAQ</title>
+<h1>FAQ</h1>

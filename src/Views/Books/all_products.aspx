@@ -1,0 +1,4 @@
+<%@ Page %>
+<!DOCTYPE html>
+<title>All products</title>
+<h1>All products</h1>

@@ -1,0 +1,4 @@
+<%@ Page %>
+<!DOCTYPE html>
+<title>Blog</title>
+<h1>Blog</h1>

@@ -1,0 +1,4 @@
+<%@ Page %>
+<!DOCTYPE html>
+<title>Leadership</title>
+<h1>Leadership</h1>

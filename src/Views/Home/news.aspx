@@ -1,0 +1,4 @@
+<%@ Page %>
+<!DOCTYPE html>
+<title>News</title>
+<h1>News</h1>

@@ -1,0 +1,4 @@
+<%@ Page %>
+<!DOCTYPE html>
+<title>Partnerships</title>
+<h1>Partnerships</h1>
