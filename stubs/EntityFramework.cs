@@ -42,8 +42,8 @@ namespace System.Data.Entity
         readonly SqliteConnection connection;
         readonly string table;
         readonly List<T> added = new List<T>(), found = new List<T>();
-        readonly Reflection.PropertyInfo[] properties = typeof(T).GetProperties();
-        readonly Reflection.PropertyInfo key = typeof(T).GetProperties().FirstOrDefault(p => p.IsDefined(typeof(KeyAttribute), true));
+        static readonly Reflection.PropertyInfo[] properties = typeof(T).GetProperties();
+        static readonly Reflection.PropertyInfo key = properties.FirstOrDefault(p => p.IsDefined(typeof(KeyAttribute), true));
 
         public DbSet(SqliteConnection connection, string table)
         {
