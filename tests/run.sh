@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the site with ./start.sh, checks each job with curl as a browser would, and stops the site.
+# Starts the site, checks each job with curl as a browser would, and stops the site.
 cd "$(dirname "$0")/.."
 setsid ./start.sh > start.log 2>&1 &
 site=$!
@@ -12,7 +12,7 @@ for i in $(seq 150); do
 done
 
 pass=0 fail=0
-# check NAME PATTERN PATH [CURL ARGS]: the answer, headers and body on one line, matches PATTERN.
+# check NAME PATTERN PATH [CURL ARGS]: the answer, headers and body, matches PATTERN.
 check() {
   if curl -s -i "$site_url$3" "${@:4}" | tr -d '\r\n' | grep -q "$2"; then pass=$((pass + 1)); else fail=$((fail + 1)); echo "FAIL: $1"; fi
 }
@@ -29,10 +29,12 @@ name=user$$$(date +%s)
 check "sign up" "Location: /Home/Index" /Home/Save -d "Name=$name&Pwd=old"
 check "name check: taken" "true$" "/Home/CheckUsername?Name=$name"
 check "name check: free" "false$" "/Home/CheckUsername?Name=x$name"
+[ "$(sqlite3 src/App_Data/Database1.db "SELECT Pwd FROM Users WHERE Name = '$name'")" != old ] && pass=$((pass + 1)) || { fail=$((fail + 1)); echo "FAIL: password stored hashed"; }
 check "sign in" "Location: /Home/hom" /User/valid -d "Name=$name&Pwd=old"
 check "sign in: wrong password" "Location: /Home/signup" /User/valid -d "Name=$name&Pwd=wrong"
 check "sign in: unknown name" "Location: /Home/signup" /User/valid -d "Name=x$name&Pwd=old"
-check "change password" "Location: /Home/signin" /User/Edit -d "Name=$name&Pwd=new"
+check "change password: wrong password" "Location: /Home/signup" /User/Edit -d "Name=$name&OldPwd=wrong&Pwd=new"
+check "change password" "Location: /Home/signin" /User/Edit -d "Name=$name&OldPwd=old&Pwd=new"
 check "sign in: new password" "Location: /Home/hom" /User/valid -d "Name=$name&Pwd=new"
 check "sign in: old password" "Location: /Home/signup" /User/valid -d "Name=$name&Pwd=old"
 check "change password: unknown name" "Location: /Home/signup" /User/Edit -d "Name=x$name&Pwd=new"
@@ -61,7 +63,7 @@ done <<'PAGES'
 /Books/all_products|All products
 PAGES
 form "sign in form" /Home/signin /User/valid Name Pwd
-form "change password form" /Home/signin /User/Edit Name Pwd
+form "change password form" /Home/signin /User/Edit Name OldPwd Pwd
 form "sign up form" /Home/signup /Home/Save Name Pwd
 form "search form" /Books/search /Books/Search search
 

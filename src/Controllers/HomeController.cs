@@ -77,15 +77,17 @@ namespace MvcApplication2.Controllers
         }
         public JsonResult CheckUsername()
         {
-            Database1Entities3 library = new Database1Entities3();
-            User user = library.Users.Find(Request["Name"]);
-            if (user != null)
+            using (Database1Entities3 library = new Database1Entities3())
             {
-                return Json(true, JsonRequestBehavior.AllowGet);
-            }
-            else
-            {
-                return Json(false, JsonRequestBehavior.AllowGet);
+                User user = library.Users.Find(Request["Name"]);
+                if (user != null)
+                {
+                    return Json(true, JsonRequestBehavior.AllowGet);
+                }
+                else
+                {
+                    return Json(false, JsonRequestBehavior.AllowGet);
+                }
             }
 
         }

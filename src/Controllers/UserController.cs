@@ -14,14 +14,14 @@ namespace MvcApplication2.Controllers
             }
 
             [HttpPost]
-            public ActionResult Edit(User u)
+            public ActionResult Edit(User u, string OldPwd)
             {
                 using (Database1Entities3 library = new Database1Entities3())
                 {
                     User user = library.Users.Find(u.Name);
-                    if (user != null)
+                    if (user != null && rep.validu(new User { Name = u.Name, Pwd = OldPwd }))
                     {
-                        user.Pwd = u.Pwd;
+                        user.Pwd = UserRepositary.Hash(u.Pwd, null);
                         library.SaveChanges();
                         return RedirectToAction("../Home/signin");
                     }

@@ -1,3 +1,5 @@
+using System;
+using System.Security.Cryptography;
 using System.Web;
 
 namespace MvcApplication2.Models
@@ -8,6 +10,7 @@ namespace MvcApplication2.Models
         {
             using (Database1Entities3 library = new Database1Entities3())
             {
+                u.Pwd = Hash(u.Pwd, null);
                 library.Users.Add(u);
                 library.SaveChanges(); 
             }
@@ -20,7 +23,7 @@ namespace MvcApplication2.Models
                 User user = library.Users.Find(u.Name);
                 if (user != null)
                 {
-                    if (u.Pwd == user.Pwd)
+                    if (Hash(u.Pwd, user.Pwd) == user.Pwd)
                     {
                         return true;
                     }
@@ -36,5 +39,10 @@ namespace MvcApplication2.Models
             }
         }
 
+        public static string Hash(string pwd, string stored)
+        {
+            byte[] salt = stored == null ? Guid.NewGuid().ToByteArray() : Convert.FromBase64String(stored.Substring(0, 24));
+            return Convert.ToBase64String(salt) + Convert.ToBase64String(new Rfc2898DeriveBytes(pwd ?? "", salt, 10000).GetBytes(32));
+        }
     }
 }

@@ -1,4 +1,2 @@
 <%@ Page %>
-<!DOCTYPE html>
-<title>Admin</title>
 <h1>Admin</h1>

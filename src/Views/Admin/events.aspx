@@ -1,4 +1,2 @@
 <%@ Page %>
-<!DOCTYPE html>
-<title>Events</title>
 <h1>Events</h1>

@@ -1,4 +1,2 @@
 <%@ Page %>
-<!DOCTYPE html>
-<title>FAQ</title>
 <h1>FAQ</h1>

@@ -1,6 +1,4 @@
 <%@ Page %>
-<!DOCTYPE html>
-<title>Search books</title>
 <h1>Search books</h1>
 <form method="post" action="/Books/Search">
 <input name="search"> <button>Search</button>

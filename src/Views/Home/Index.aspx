@@ -1,6 +1,4 @@
 <%@ Page %>
-<!DOCTYPE html>
-<title>Home</title>
 <h1>Home</h1>
 <ul>
 <li><a href="/Home/blog">Blog</a>

@@ -1,4 +1,2 @@
 <%@ Page %>
-<!DOCTYPE html>
-<title>Blog</title>
 <h1>Blog</h1>

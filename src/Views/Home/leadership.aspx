@@ -1,4 +1,2 @@
 <%@ Page %>
-<!DOCTYPE html>
-<title>Leadership</title>
 <h1>Leadership</h1>

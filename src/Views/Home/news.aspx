@@ -1,4 +1,2 @@
 <%@ Page %>
-<!DOCTYPE html>
-<title>News</title>
 <h1>News</h1>

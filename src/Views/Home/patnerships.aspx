@@ -1,4 +1,2 @@
 <%@ Page %>
-<!DOCTYPE html>
-<title>Partnerships</title>
 <h1>Partnerships</h1>

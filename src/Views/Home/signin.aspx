@@ -1,6 +1,4 @@
 <%@ Page %>
-<!DOCTYPE html>
-<title>Sign in</title>
 <h1>Sign in</h1>
 <form method="post" action="/User/valid">
 Name <input name="Name"> Password <input name="Pwd" type="password">
@@ -9,6 +7,6 @@ Name <input name="Name"> Password <input name="Pwd" type="password">
 <a href="/Home/signup">Sign up</a>
 <h2>Change password</h2>
 <form method="post" action="/User/Edit">
-Name <input name="Name"> New password <input name="Pwd" type="password">
+Name <input name="Name"> Password <input name="OldPwd" type="password"> New password <input name="Pwd" type="password">
 <button>Change</button>
 </form>

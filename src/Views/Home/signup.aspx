@@ -1,6 +1,4 @@
 <%@ Page %>
-<!DOCTYPE html>
-<title>Sign up</title>
 <h1>Sign up</h1>
 <form method="post" action="/Home/Save">
 Name <input name="Name" onchange="fetch('/Home/CheckUsername?Name=' + encodeURIComponent(this.value)).then(r => r.json()).then(t => taken.hidden = !t)">
