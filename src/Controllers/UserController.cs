@@ -35,8 +35,7 @@ namespace MvcApplication2.Controllers
 
             public ActionResult valid(User u)
             {
-                bool  k= rep.validu(u);
-                if (k == true)
+                if (rep.validu(u))
                 {
                     return RedirectToAction("../Home/hom");
 

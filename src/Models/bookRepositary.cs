@@ -11,13 +11,12 @@ namespace MvcApplication2.Models
         {
             using (Database1Entities3 library = new Database1Entities3())
             {
-                var k = library.Books.Where(p => p.Name.Contains(name));
-                List<Book> l = new List<Book>();
-                foreach (var item in k)
+                List<Book> books = new List<Book>();
+                foreach (var item in library.Books.Where(p => p.Name.Contains(name)))
                 {
-                    l.Add(item);
+                    books.Add(item);
                 }
-                return l;
+                return books;
             }
         }
     }
