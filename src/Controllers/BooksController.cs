@@ -8,10 +8,10 @@ namespace MvcApplication2.Controllers
     {
         //
         // GET: /Books/
-       IbookRepositary r;
-            public BooksController(IbookRepositary b)
+       IbookRepositary rep;
+            public BooksController(IbookRepositary books)
             {
-                r = b;
+                rep = books;
             }
            
         public ActionResult search()
@@ -23,7 +23,7 @@ namespace MvcApplication2.Controllers
         public JsonResult Search()
         {
             string name = Request["search"];
-            List<Book> search = r.searchu(name);
+            List<Book> search = rep.searchu(name);
             return Json(search, JsonRequestBehavior.AllowGet);
         }
 

@@ -9,9 +9,9 @@ namespace MvcApplication2.Controllers
         //
         // GET: /Home/
         IuserRepositary rep;
-        public HomeController(IuserRepositary i)
+        public HomeController(IuserRepositary users)
         {
-            rep = i;
+            rep = users;
         }
         public ActionResult hom()
         {

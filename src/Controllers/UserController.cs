@@ -8,9 +8,9 @@ namespace MvcApplication2.Controllers
         //
         // GET: /User/
          IuserRepositary rep;
-            public UserController(IuserRepositary u)
+            public UserController(IuserRepositary users)
             {
-                rep = u;
+                rep = users;
             }
 
             [HttpPost]
